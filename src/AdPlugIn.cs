@@ -11,20 +11,20 @@ public class AndroidCustomAPI : MonoBehaviour
         // Passing the component keeps its whole GameObject alive across scene loads, so callbacks
         // still arrive after the level changes.
         UnityEngine.Object.DontDestroyOnLoad(this);
+        AndroidCustomAPI.instance = this;
     }
 
     public void OnRewardCall(string adtype)
     {
         Debug.Log("resultReward");
         Debug.Log(adtype);
-        // Only "ball" and "life" grant anything; any other string is logged and ignored. A null
-        // adtype would throw here.
-        if (adtype.Equals("ball"))
+        // Only "ball" and "life" grant anything; any other string is logged and ignored.
+        if (adtype == "ball")
         {
             FreeLife.instance.RewardBalls();
             return;
         }
-        if (adtype.Equals("life"))
+        if (adtype == "life")
         {
             FreeLife.instance.RewardLife();
             return;

@@ -36,7 +36,7 @@ public class GameObject : Object
         T component = new T();
         component.gameObject = this;
         components.Add(component);
-        typeof(T).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(component, null);
+        typeof(T).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(component, null);
         return component;
     }
 

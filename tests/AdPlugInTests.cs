@@ -21,7 +21,7 @@ public class AdPlugInTests
         GameObject bridge = GameObject.Find("AndroidCustomAPI");
         bridge.SendMessage("OnRewardCall", "ball");
         bridge.SendMessage("OnRewardCall", "life");
-        bridge.SendMessage("OnRewardCall", "coins");
+        bridge.SendMessage("OnRewardCall", null);
         Assert.Equal(1, freeLife.lives);
         Assert.Equal(1, freeLife.balls);
     }
