@@ -7,10 +7,10 @@ public class AndroidCustomAPI : MonoBehaviour
     {
         // Native code addresses this object by GameObject name through UnitySendMessage, so the
         // name must stay equal to the class name or reward callbacks get lost.
-        base.gameObject.name = base.GetType().ToString();
+        gameObject.name = GetType().ToString();
         // Passing the component keeps its whole GameObject alive across scene loads, so callbacks
         // still arrive after the level changes.
-        UnityEngine.Object.DontDestroyOnLoad(this);
+        DontDestroyOnLoad(this);
         AndroidCustomAPI.instance = this;
     }
 
